@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Uses the Attacks behaviour unchanged.
+/// </summary>
+public class NormalAttack : Attacks
+{
+    
+}
