@@ -123,7 +123,7 @@ public static class Program
         PlayerMove move = Scenes.player.GetComponent<PlayerMove>();
         s.Append("player " + At(Scenes.player) + ", HP " + about.HP + "/" + about.maxHP + ", XP " + about.XP + "/" + about.maxXP + ", speed " + move.speed + " x " + move.speedBuff + "\n");
         AbilityManager abilities = Scenes.attackManager.GetComponent<AbilityManager>();
-        s.Append("weapons: " + string.Join(", ", abilities.weapons.Select(w => w.Lv == 0 ? "-" : w.Name + " Lv " + w.Lv)) + "\n");
+        s.Append("weapons: " + string.Join(", ", abilities.weapons.Select(w => w.Lv == 0 ? "-" : w.Name + " Lv " + w.Lv + (w.continued ? " (continued)" : " (next shot " + w.OnTime.ToString("0.00") + ")"))) + "\n");
         s.Append("skills: " + string.Join(", ", abilities.skills.Select(k => k.Lv == 0 ? "-" : k.Name + " Lv " + k.Lv)) + "\n");
         List<GameObject> roots = SceneManager.GetActiveScene().GetRootGameObjects().Where(r => r.activeSelf).ToList();
         Enemys[] enemies = roots.SelectMany(r => r.GetComponentsInChildren<Enemys>()).ToArray();
