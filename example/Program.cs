@@ -61,7 +61,7 @@ public static class Program
             case "levels" when scene == "menu":
                 Click(Scenes.levelMenu.ToggleSceneMenu);
                 break;
-            case "level" when scene == "menu" && words.Length == 2 && "123".Contains(words[1]) && words[1].Length == 1:
+            case "level" when scene == "menu" && words.Length == 2 && words[1] is "1" or "2" or "3":
                 if (!Scenes.levelMenu.buttons.activeSelf)
                 {
                     Console.WriteLine("the level buttons are hidden");
