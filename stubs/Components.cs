@@ -105,9 +105,10 @@ namespace UnityEngine
         internal override bool Bounds(out Vector2 min, out Vector2 max)
         {
             Vector2 s = Scale();
+            Vector2 at = transform.position;
             Vector2 half = new Vector2(size.x * s.x, size.y * s.y) / 2;
-            min = (Vector2)transform.position - half;
-            max = (Vector2)transform.position + half;
+            min = at - half;
+            max = at + half;
             return true;
         }
     }
@@ -119,11 +120,12 @@ namespace UnityEngine
         internal override bool Bounds(out Vector2 min, out Vector2 max)
         {
             Vector2 s = Scale();
+            Vector2 at = transform.position;
             min = new Vector2(float.MaxValue, float.MaxValue);
             max = new Vector2(float.MinValue, float.MinValue);
             foreach (Vector2 p in points)
             {
-                Vector2 q = (Vector2)transform.position + new Vector2(p.x * s.x, p.y * s.y);
+                Vector2 q = at + new Vector2(p.x * s.x, p.y * s.y);
                 min = new Vector2(Math.Min(min.x, q.x), Math.Min(min.y, q.y));
                 max = new Vector2(Math.Max(max.x, q.x), Math.Max(max.y, q.y));
             }
