@@ -72,6 +72,7 @@ public static class Scenes
 
         GameObject[] mapA = { Tile("mapA0", blank), Tile("mapA1", blank) };
         GameObject[] mapB = { Tile("mapB0", blank), Tile("mapB1", blank) };
+        GameObject[] mapC = { Tile("mapC0", blank), Tile("mapC1", blank) };
 
         GameObject damage = Child(prefabs, "damage", 0, 0);
         damage.AddComponent<DamageDestroy>();
@@ -144,6 +145,7 @@ public static class Scenes
         generator.ground = ground;
         Private(generator, "mapA", mapA);
         Private(generator, "mapB", mapB);
+        Private(generator, "mapC", mapC);
         map.AddComponent<MapScroller>();
         Strip<LeftMapTrigger>(-17, 0, 0.5f, 96);
         Strip<RightMapTrigger>(17, 0, 0.5f, 96);

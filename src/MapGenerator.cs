@@ -16,6 +16,7 @@ public class MapGenerator : MonoBehaviour
     int[,] randommap = new int[1000, 1000];
     [SerializeField] private GameObject[] mapA;
     [SerializeField] private GameObject[] mapB;
+    [SerializeField] private GameObject[] mapC;
     private GameObject[] maps;
     private int randomnum;
     private int datax;
@@ -30,7 +31,7 @@ public class MapGenerator : MonoBehaviour
         {
             //讀取檔案
             string Load = File.ReadAllText(filePath);
-            // Throws if the file does not hold an integer. A value other than 1 or 2 leaves maps
+            // Throws if the file does not hold an integer. A value other than 1, 2 or 3 leaves maps
             // null.
             maptype = int.Parse(Load);
         }
@@ -46,6 +47,9 @@ public class MapGenerator : MonoBehaviour
                 break;
             case 2:
                 maps =mapB;
+                break;
+            case 3:
+                maps = mapC;
                 break;
         }
 

@@ -121,6 +121,11 @@ public class RuleTests : PlayTest
         Program.Command("name Ann");
         Assert.Equal(9, Scenes.ground.transform.childCount);
         Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapB", t.name));
+        File.WriteAllText(LevelFile, "3\n");
+        Program.Start();
+        Program.Command("name Ann");
+        Assert.Equal(9, Scenes.ground.transform.childCount);
+        Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapC", t.name));
     }
 
     // ---- Weapon ----
