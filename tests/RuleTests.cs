@@ -116,16 +116,14 @@ public class RuleTests : PlayTest
     {
         Program.Command("name Ann");
         Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapA", t.name));
-        File.WriteAllText(LevelFile, "2\n");
-        Program.Start();
-        Program.Command("name Ann");
-        Assert.Equal(9, Scenes.ground.transform.childCount);
-        Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapB", t.name));
-        File.WriteAllText(LevelFile, "3\n");
-        Program.Start();
-        Program.Command("name Ann");
-        Assert.Equal(9, Scenes.ground.transform.childCount);
-        Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapC", t.name));
+        foreach ((string level, string tiles) in new[] { ("2", "mapB"), ("3", "mapC") })
+        {
+            File.WriteAllText(LevelFile, level + "\n");
+            Program.Start();
+            Program.Command("name Ann");
+            Assert.Equal(9, Scenes.ground.transform.childCount);
+            Assert.All(Children(Scenes.ground), t => Assert.StartsWith(tiles, t.name));
+        }
     }
 
     // ---- Weapon ----
