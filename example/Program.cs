@@ -162,7 +162,7 @@ public static class Program
         return "(" + p.x.ToString("0.0") + ", " + p.y.ToString("0.0") + ")";
     }
 
-    static Transform[] Children(GameObject go)
+    public static Transform[] Children(GameObject go)
     {
         return Enumerable.Range(0, go.transform.childCount).Select(i => go.transform.GetChild(i)).ToArray();
     }

@@ -50,7 +50,7 @@ public class JobTests : PlayTest
         MapGenerator map = Scenes.map.GetComponent<MapGenerator>();
         Assert.Equal((501, 501), (map.Spawnx, map.Spawny));
         Assert.Equal(new Vector3(32, 32, 0), Scenes.map.transform.position);
-        Transform[] tiles = Children(Scenes.ground);
+        Transform[] tiles = Program.Children(Scenes.ground);
         Assert.Equal(new[] { 0f, 32, 64 }, tiles.Select(t => t.position.x).Distinct().OrderBy(x => x));
         Assert.Equal(new[] { 0f, 32, 64 }, tiles.Select(t => t.position.y).Distinct().OrderBy(y => y));
         Assert.Equal(9, tiles.Length);
@@ -103,7 +103,7 @@ public class JobTests : PlayTest
         EnemyA enemy = Placed<EnemyA>();
         Until(() => enemy.HP < 30);
         Assert.Equal(15, enemy.HP);
-        Transform[] hits = Children(Scenes.damageNum);
+        Transform[] hits = Program.Children(Scenes.damageNum);
         Assert.Equal("15", hits.Single(h => h.childCount == 1).GetChild(0).GetComponent<TextMeshPro>().text);
         Assert.Equal(2, hits.Length);
         Assert.Equal(100, enemy.spriteRenderer.color.r);
@@ -135,7 +135,7 @@ public class JobTests : PlayTest
         Program.Command("enemy A 2 0");
         Until(() => Scenes.levelUp.activeSelf);
         Assert.Equal(0, Time.timeScale);
-        string[][] cards = Children(Scenes.levelUp).Select(c => Children(c.gameObject).Skip(1).Take(5).Select(t => t.GetComponent<TextMeshProUGUI>().text).ToArray()).ToArray();
+        string[][] cards = Program.Children(Scenes.levelUp).Select(c => Program.Children(c.gameObject).Skip(1).Take(5).Select(t => t.GetComponent<TextMeshProUGUI>().text).ToArray()).ToArray();
         Assert.Equal(new[] { "Weapon", "Skill", "LevelUp Up" }, cards.Select(c => c[2]));
         Assert.Equal("NormalAttack", cards[2][0]);
         Assert.NotEqual("", cards[2][3]);
@@ -176,7 +176,7 @@ public class JobTests : PlayTest
     {
         Program.Command("name Ann");
         GameObject parent = SceneManager.GetActiveScene().GetRootGameObjects().Single(r => r.name == "FragmentsP");
-        Transform[] fragments = Children(parent);
+        Transform[] fragments = Program.Children(parent);
         Assert.Equal(6, fragments.Length);
         var shape = new List<Vector2>();
         Scenes.enemyA.GetComponent<SpriteRenderer>().sprite.GetPhysicsShape(0, shape);

@@ -31,11 +31,6 @@ public abstract class PlayTest
 
     protected static Transform Continued { get { return GameObject.FindGameObjectWithTag("AttackContinued").transform; } }
 
-    protected static Transform[] Children(GameObject go)
-    {
-        return Enumerable.Range(0, go.transform.childCount).Select(i => go.transform.GetChild(i)).ToArray();
-    }
-
     /// <summary>The newest scene root that holds a T, such as an enemy the `enemy` command placed.</summary>
     protected static T Placed<T>()
     {

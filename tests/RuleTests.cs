@@ -115,14 +115,14 @@ public class RuleTests : PlayTest
     public void TheLevelFileChoosesTheTiles()
     {
         Program.Command("name Ann");
-        Assert.All(Children(Scenes.ground), t => Assert.StartsWith("mapA", t.name));
+        Assert.All(Program.Children(Scenes.ground), t => Assert.StartsWith("mapA", t.name));
         foreach ((string level, string tiles) in new[] { ("2", "mapB"), ("3", "mapC") })
         {
             File.WriteAllText(LevelFile, level + "\n");
             Program.Start();
             Program.Command("name Ann");
             Assert.Equal(9, Scenes.ground.transform.childCount);
-            Assert.All(Children(Scenes.ground), t => Assert.StartsWith(tiles, t.name));
+            Assert.All(Program.Children(Scenes.ground), t => Assert.StartsWith(tiles, t.name));
         }
     }
 
