@@ -56,13 +56,13 @@ public class ChooeseButton : MonoBehaviour
             //Add Weapon
 
             case 1:
-                if (AbilityManager.GetComponent<AbilityManager>().FindWeaponSpace() == -1)
+                WeaponType = RandomWeapon(AbilityManager.GetComponent<AbilityManager>().Allweapon);
+                if (AbilityManager.GetComponent<AbilityManager>().FindWeaponSpace() == -1 || WeaponType == -1)
                 {
                     type++;
                     spawn();
                     return;
                 }
-                WeaponType = RandomWeapon(AbilityManager.GetComponent<AbilityManager>().Allweapon);
                 weapon = AbilityManager.GetComponent<AbilityManager>().Allweapon[WeaponType];
                 ImageChange(weapon.obj.GetComponent<SpriteRenderer>().sprite);
                 TitleChange(weapon.Name);
@@ -74,13 +74,13 @@ public class ChooeseButton : MonoBehaviour
 
             case 2:
 
-                if (AbilityManager.GetComponent<AbilityManager>().FindSkillSpace() == -1)
+                SkillType = RandomSkill(AbilityManager.GetComponent<AbilityManager>().AllSkill);
+                if (AbilityManager.GetComponent<AbilityManager>().FindSkillSpace() == -1 || SkillType == -1)
                 {
                     type++;
                     spawn();
                     return;
                 }
-                SkillType = RandomSkill(AbilityManager.GetComponent<AbilityManager>().AllSkill);
                 skill = AbilityManager.GetComponent<AbilityManager>().AllSkill[SkillType];
                 ImageChange(skill.sprite);
                 TitleChange(skill.Name);
@@ -170,6 +170,11 @@ public class ChooeseButton : MonoBehaviour
     //--------random thing--------
     private int RandomWeapon(Weapon[] allwp)
     {
+        // -1 when every weapon is owned already, so the card moves on instead of rerolling forever.
+        if (System.Array.TrueForAll(allwp, a => System.Array.Exists(AbilityManager.GetComponent<AbilityManager>().weapons, wp => wp.Name == a.Name)))
+        {
+            return -1;
+        }
         bool if_not = false;
         int x = 0;
         while (if_not== false)
@@ -189,10 +194,14 @@ public class ChooeseButton : MonoBehaviour
     }
 
     /// <summary>
-    /// Rerolls the same way for skills, so it hangs too if every skill is already owned.
+    /// Rerolls the same way for skills, and gives -1 too if every skill is already owned.
     /// </summary>
     private int RandomSkill(Skill[] allsl)
     {
+        if (System.Array.TrueForAll(allsl, a => System.Array.Exists(AbilityManager.GetComponent<AbilityManager>().skills, wp => wp.Name == a.Name)))
+        {
+            return -1;
+        }
         bool if_not = false;
         int x = 0;
         while (if_not == false)

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -89,7 +90,7 @@ public class RuleTests : PlayTest
     // ---- ChooeseButton ----
 
     [Fact]
-    public void ACardMovesOnToASkillWhenWeaponSlotsAreFullAndGivesUpWithNothingLeft()
+    public void ACardMovesOnWhenItHasNothingToOfferAndGivesUpWithNothingLeft()
     {
         Program.Command("name Ann");
         ChooeseButton card = Scenes.levelUp.transform.GetChild(0).GetComponent<ChooeseButton>();
@@ -98,6 +99,13 @@ public class RuleTests : PlayTest
         card.LvUp();
         Assert.Equal(2, card.type);
         Assert.Equal("Skill", card.transform.GetChild(3).GetComponent<TextMeshProUGUI>().text);
+
+        // Both available skills owned and a skill slot free: the card moves on to a level-up.
+        Abilities.AllSkill = Abilities.AllSkill.Take(2).ToArray();
+        Abilities.AddSkill(0);
+        Abilities.AddSkill(1);
+        Assert.True(Task.Run(card.LvUp).Wait(5000), "the card rerolls forever");
+        Assert.Equal(3, card.type);
 
         for (int slot = 0; slot < 3; slot++)
         {
