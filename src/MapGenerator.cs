@@ -26,7 +26,7 @@ public class MapGenerator : MonoBehaviour
     
     void LoadData()
     {
-        string filePath = Application.dataPath + "/scenesskip.txt";
+        string filePath = Application.persistentDataPath + "/scenesskip.txt";
         if (File.Exists(filePath))
         {
             //讀取檔案

@@ -81,7 +81,7 @@ public class newmenu : MonoBehaviour
     void Createfile(string ScenesName)  //打开的关卡
     {
 
-        string path = Application.dataPath;
+        string path = Application.persistentDataPath;
 
         string name = "scenesskip.txt";
         // The file holds just the level number and a newline, e.g. "2".

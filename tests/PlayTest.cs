@@ -13,7 +13,7 @@ using Xunit;
 /// </summary>
 public abstract class PlayTest
 {
-    protected static readonly string LevelFile = Path.Combine(Application.dataPath, "scenesskip.txt");
+    protected static readonly string LevelFile = Path.Combine(Application.persistentDataPath, "scenesskip.txt");
 
     protected PlayTest()
     {
