@@ -29,16 +29,17 @@ public class DieAniTest : MonoBehaviour
         for (int i = 0; i < fragmentCount; i++)
         {
             // 生成隨機尺寸也就是碎片
-            int randomWidth = Random.Range(0, textureWidth);
-            int randomHeight = Random.Range(0, textureHeight);
+            int randomWidth = Random.Range(1, textureWidth);
+            int randomHeight = Random.Range(1, textureHeight);
             // 實例化碎片
-            GameObject fragment = Instantiate(new GameObject("Fragments"), transform.position, Quaternion.identity);
+            GameObject fragment = new GameObject("Fragments");
+            fragment.transform.position = transform.position;
             fragment.transform.SetParent(fP.transform);
 
 
 
             //調整大小
-            transform.localScale = new Vector3(fragmentSize, fragmentSize, fragmentSize);
+            fragment.transform.localScale = new Vector3(fragmentSize, fragmentSize, fragmentSize);
 
             // 設置精靈渲染器
             SpriteRenderer fragmentRenderer = fragment.AddComponent<SpriteRenderer>();
@@ -47,7 +48,7 @@ public class DieAniTest : MonoBehaviour
             Texture2D fragmentTexture = new Texture2D(randomWidth, randomHeight);
 
             // 設置新的紋理像素
-            fragmentTexture.SetPixels(0, 0, randomWidth, randomHeight, spritePixels);
+            fragmentTexture.SetPixels(0, 0, randomWidth, randomHeight, sprite.texture.GetPixels(0, 0, randomWidth, randomHeight));
 
             // 將紋理儲存到記憶體中以供使用
             fragmentTexture.Apply();

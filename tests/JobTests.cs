@@ -187,5 +187,26 @@ public class JobTests : PlayTest
             Assert.True(fragment.GetComponent<Rigidbody2D>().simulated);
             Assert.Equal(LayerMask.NameToLayer("tatter"), fragment.gameObject.layer);
         }
+
+        // A 3x3 sprite whose pixels all differ, broken at half size: each fragment is at least a
+        // pixel, holds the sprite's own corner block and is scaled, not the object that breaks it.
+        var texture = new Texture2D(3, 3);
+        texture.SetPixels(0, 0, 3, 3, Enumerable.Range(0, 9).Select(p => new Color(p, 0, 0, 1)).ToArray());
+        GameObject broken = new GameObject("broken");
+        broken.AddComponent<SpriteRenderer>().sprite = Sprite.Create(texture, new Rect(0, 0, 3, 3), Vector2.zero);
+        DieAniTest die = new GameObject("shatter").AddComponent<DieAniTest>();
+        die.fragmentPrefab = broken;
+        die.fragmentCount = 8;
+        die.fragmentSize = 0.5f;
+        Engine.Frame();
+        Assert.Equal(new Vector3(1, 1, 1), die.transform.localScale);
+        foreach (Transform fragment in Program.Children(SceneManager.GetActiveScene().GetRootGameObjects().Last(r => r.name == "FragmentsP")))
+        {
+            Sprite piece = fragment.GetComponent<SpriteRenderer>().sprite;
+            int width = (int)piece.rect.width, height = (int)piece.rect.height;
+            Assert.True(width >= 1 && height >= 1);
+            Assert.Equal(texture.GetPixels(0, 0, width, height), piece.texture.GetPixels(0, 0, width, height));
+            Assert.Equal(new Vector3(0.5f, 0.5f, 0.5f), fragment.localScale);
+        }
     }
 }
