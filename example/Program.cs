@@ -55,7 +55,8 @@ public static class Program
                 Input.SetAxisRaw("Vertical", 0);
                 break;
             case "name" when scene == "menu":
-                Scenes.startMenu.inputField.GetComponent<TextMeshProUGUI>().text = line.Trim().Substring(4).Trim();
+                // As the input field's text label holds it: the typed text and a zero-width space.
+                Scenes.startMenu.inputField.GetComponent<TextMeshProUGUI>().text = line.Trim().Substring(4).Trim() + "\u200B";
                 Click(Scenes.startMenu.inputButton);
                 break;
             case "levels" when scene == "menu":

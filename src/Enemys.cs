@@ -66,7 +66,8 @@ public abstract class Enemys : MonoBehaviour
 
         end.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
         HP -= damage;
-        if (HP <= 0)
+        // Only the hit that takes HP to 0 or below drops XP; later hits before the destroy do not.
+        if (HP <= 0 && HP + damage > 0)
         {
             //drop xp
             GameObject xp = Instantiate(XpPrefab, transform);
@@ -84,9 +85,8 @@ public abstract class Enemys : MonoBehaviour
     {
         for(int i = 0; i <= 1; ++i)
         {
-            // Color channels run from 0 to 1, so 100 saturates to full red; alpha 0 makes the
-            // flash fully transparent.
-            spriteRenderer.color = new Color(100, 1, 1, 0);
+            // A full, opaque red.
+            spriteRenderer.color = new Color(1, 0, 0, 1);
             yield return new WaitForSeconds(0.2f);
             spriteRenderer.color = originalColor;
             yield return new WaitForSeconds(0.2f);

@@ -14,7 +14,8 @@ public class StartMenu : MonoBehaviour
     }
     public void inputButton()
     {
-        Text(inputField.GetComponent<TextMeshProUGUI>().text);  
+        // The input field's text label ends with a zero-width space, which is not part of the name.
+        Text(inputField.GetComponent<TextMeshProUGUI>().text.Trim('\u200B'));  
 
     }
     private void Text(string text)

@@ -29,9 +29,14 @@ public class camera : MonoBehaviour
         }
         if(shakeTimer > 0)
         {
-            // Shakes by a random offset of up to 0.1 while shakeTimer runs down from 0.3 s.
-            transform.position = transform.position + Random.insideUnitSphere * 0.1f;
+            // Shakes by a random offset of up to 0.1 around originalPosition while shakeTimer runs
+            // down from 0.3 s, then goes back to it.
+            transform.position = originalPosition + Random.insideUnitSphere * 0.1f;
             shakeTimer -=Time.deltaTime;
+            if (shakeTimer <= 0)
+            {
+                transform.position = originalPosition;
+            }
         }
     }
     public void shake()

@@ -106,7 +106,7 @@ public class JobTests : PlayTest
         Transform[] hits = Program.Children(Scenes.damageNum);
         Assert.Equal("15", hits.Single(h => h.childCount == 1).GetChild(0).GetComponent<TextMeshPro>().text);
         Assert.Equal(2, hits.Length);
-        Assert.Equal(100, enemy.spriteRenderer.color.r);
+        Assert.Equal(new Color(1, 0, 0, 1), enemy.spriteRenderer.color);
         Until(() => enemy == null);
         Assert.Equal(1, Scenes.xpManager.transform.childCount);
     }
