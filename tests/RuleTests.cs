@@ -1,6 +1,6 @@
 using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
+using System.Threading;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -104,7 +104,9 @@ public class RuleTests : PlayTest
         Abilities.AllSkill = Abilities.AllSkill.Take(2).ToArray();
         Abilities.AddSkill(0);
         Abilities.AddSkill(1);
-        Assert.True(Task.Run(card.LvUp).Wait(5000), "the card rerolls forever");
+        var choosing = new Thread(card.LvUp) { IsBackground = true };
+        choosing.Start();
+        Assert.True(choosing.Join(5000), "the card rerolls forever");
         Assert.Equal(3, card.type);
 
         for (int slot = 0; slot < 3; slot++)
