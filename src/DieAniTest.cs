@@ -24,8 +24,6 @@ public class DieAniTest : MonoBehaviour
         int textureWidth = Mathf.RoundToInt(sprite.rect.width);
         int textureHeight = Mathf.RoundToInt(sprite.rect.height);
 
-        // 取得紋理像素
-        Color[] spritePixels = sprite.texture.GetPixels(0, 0, textureWidth, textureHeight);
         for (int i = 0; i < fragmentCount; i++)
         {
             // 生成隨機尺寸也就是碎片
