@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// and for destroyed objects. Writing it here compiles a direct reference to the
 			// operator, so the ahead-of-time build keeps it for visual-scripting graphs that test
 			// a component for truth.
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			// The generic arguments must match the operator's signature exactly, with the operand
 			// type first and the bool result last. Ahead-of-time pre-generation only emits code
 			// for the exact closed generic type named here. If the arguments differ, the invoker a
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The equality test binds to UnityEngine.Object's == operator, which treats a
 			// destroyed object as equal to null. Spelling the comparison out keeps that operator
 			// in the ahead-of-time build.
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			// The two-operand invoker needs its own closed generic type, with both operands typed
 			// as UnityEngine.Object and a bool result. It is separate from the single-operand
 			// invoker used by the implicit stubs.
@@ -68,7 +68,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The inequality test binds to UnityEngine.Object's != operator, which is a separate
 			// method from ==. Keeping == in the build does not keep this one, so it is named on
 			// its own.
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			// This is the same closed invoker type as in the equality stub. It is repeated so this
 			// stub stands alone if the other one is removed.
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_LayoutElement_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_LayoutElement_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_LayoutElement_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_LayoutGroup_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_LayoutGroup_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Mask_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Mask_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Mask_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_MaskableGraphic_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_MaskableGraphic_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_RawImage_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_RawImage_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_RawImage_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_RectMask2D_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_RectMask2D_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_RectMask2D_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Scrollbar_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -343,7 +343,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Scrollbar_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Scrollbar_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_ScrollRect_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_ScrollRect_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_ScrollRect_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -397,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Selectable_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Selectable_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Selectable_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Slider_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Slider_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Slider_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Text_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Text_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Text_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Toggle_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -503,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Toggle_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Toggle_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_ToggleGroup_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_ToggleGroup_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_BaseMeshEffect_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_BaseMeshEffect_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_Outline_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Outline_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Outline_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		[Preserve]
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit() {
 			UnityEngine.Object arg0=null;
-			var o0 = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0);
 			invoker0.Invoke(null);
@@ -633,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_PositionAsUV1_op_Equality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 == arg1);
+			_ = ( arg0 == arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_PositionAsUV1_op_Inequality() {
 			UnityEngine.Object arg0=null;
 			UnityEngine.Object arg1=null;
-			var o0 = ( arg0 != arg1);
+			_ = ( arg0 != arg1);
 			var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker0.Invoke(null, arg0, arg1);
 			invoker0.Invoke(null);

@@ -1,7 +1,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     using UnityEngine.Scripting;
-    #pragma warning disable CS0219
 
     public partial class AotStubs
     {
@@ -20,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's bool conversion, not to anything declared on Shadow. Each
             // *_op_Implicit stub below therefore roots the same operator under a different
             // component's name.
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             // Building the invoker with these exact type arguments makes the AOT compiler emit
             // native code for this generic instantiation. Node graphs create it by reflection at
@@ -47,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This binds to UnityEngine.Object's overloaded ==, which also treats a destroyed
             // object as equal to null. The direct use gives the stripper a static reference to the
             // operator method.
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             // The two-argument invoker covers the binary operators. The parameter order (left,
             // right, result) has to match the operator signature that the graph looks up.
@@ -63,7 +62,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object t1 = default;
             // This roots UnityEngine.Object's != alongside == so that graph comparison nodes can
             // resolve either operator.
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -78,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -90,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -102,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -116,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -128,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -140,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -155,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -167,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -179,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -193,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -205,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -217,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -231,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -243,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -255,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -270,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -282,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -294,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -308,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -320,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -332,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -346,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -358,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -370,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -384,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -396,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -408,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -422,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -434,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -446,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -460,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -472,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -484,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -499,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             UnityEngine.Object t0 = default;
-            var b0 = (bool)t0;
+            _ = (bool)t0;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0);
@@ -511,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 == t1;
+            _ = t0 == t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
@@ -523,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object t0 = default;
             UnityEngine.Object t1 = default;
-            var b0 = t0 != t1;
+            _ = t0 != t1;
 
             var m0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             m0.Invoke(null, t0, t1);
