@@ -106,7 +106,7 @@ public class AbilityManager : MonoBehaviour
 
         skills[count] = AllSkill[type];
         skills[count].Lv = 1;
-        skills[count].thing();
+        skills[count].Apply();
     }
 
     //-------------attack---------------
@@ -197,19 +197,19 @@ public class AbilityManager : MonoBehaviour
 
         // Weapons are picked about two times in three; if that side has no candidate, the other
         // side is tried once.
-        bool LUT = YesOrNot();
-        int LUCT = randomCount(LUT);
+        bool isWeapon = PickWeapon();
+        int slot = randomCount(isWeapon);
 
-        if (LUCT == -1) {
-            LUT = !LUT;
-            LUCT = randomCount(LUT);
+        if (slot == -1) {
+            isWeapon = !isWeapon;
+            slot = randomCount(isWeapon);
         }
 
-        return (LUT, LUCT);
+        return (isWeapon, slot);
     }
-    private int randomCount(bool pass)
+    private int randomCount(bool isWeapon)
     {
-        if (pass)
+        if (isWeapon)
         {
             if(WP.Count == 0 && change)
             {
@@ -244,7 +244,7 @@ public class AbilityManager : MonoBehaviour
     /// <summary>
     /// Returns false on one roll in three, so skills are chosen a third of the time.
     /// </summary>
-    private bool YesOrNot()
+    private bool PickWeapon()
     {
         if(UnityEngine.Random.Range(0, 3) == 0)
         {

@@ -49,8 +49,8 @@ public class ChooeseButton : MonoBehaviour
         // Clears the texts so leftovers from an earlier choice do not stay on screen.
         transform.GetChild(6).gameObject.SetActive(false);
         InfoChange("");
-        up1("");
-        up2("");
+        BeforeChange("");
+        AfterChange("");
         switch (type)
         {
             //Add Weapon
@@ -112,10 +112,10 @@ public class ChooeseButton : MonoBehaviour
                     weapon = (Weapon)wp[count].Clone();
                     ImageChange(weapon.obj.GetComponent<SpriteRenderer>().sprite);
                     TitleChange(weapon.Name);
-                    up1(weapon.info());
+                    BeforeChange(weapon.info());
                     // The before text is taken before LvUp and the after text after it.
                     weapon.LvUp();
-                    up2(weapon.info());
+                    AfterChange(weapon.info());
                     
                 }
                 else
@@ -124,9 +124,9 @@ public class ChooeseButton : MonoBehaviour
                     skill = (Skill)sk[count].Clone();
                     ImageChange(skill.sprite);
                     TitleChange(skill.Name);
-                    up1(skill.info());
+                    BeforeChange(skill.info());
                     skill.LvUp();
-                    up2(skill.info());
+                    AfterChange(skill.info());
                     
                 }
                 TypeChange("LevelUp Up");
@@ -158,11 +158,11 @@ public class ChooeseButton : MonoBehaviour
     {
         transform.GetChild(3).gameObject.GetComponent<TextMeshProUGUI>().text = text;
     }
-    void up1(string text)
+    void BeforeChange(string text)
     {
         transform.GetChild(4).gameObject.GetComponent<TextMeshProUGUI>().text = text;
     }
-    void up2(string text)
+    void AfterChange(string text)
     {
         transform.GetChild(5).gameObject.GetComponent<TextMeshProUGUI>().text = text;
     }
@@ -175,19 +175,19 @@ public class ChooeseButton : MonoBehaviour
         {
             return -1;
         }
-        bool if_not = false;
+        bool notOwned = false;
         int x = 0;
-        while (if_not== false)
+        while (notOwned== false)
         {
             x = UnityEngine.Random.Range(0, allwp.Length);
             foreach (Weapon wp in AbilityManager.GetComponent<AbilityManager>().weapons)
             {
                 if (wp.Name == allwp[x].Name)
                 {
-                    if_not = false;
+                    notOwned = false;
                     break;
                 }
-                else if_not = true;
+                else notOwned = true;
             }
         }
         return x;
@@ -198,23 +198,23 @@ public class ChooeseButton : MonoBehaviour
     /// </summary>
     private int RandomSkill(Skill[] allsl)
     {
-        if (System.Array.TrueForAll(allsl, a => System.Array.Exists(AbilityManager.GetComponent<AbilityManager>().skills, wp => wp.Name == a.Name)))
+        if (System.Array.TrueForAll(allsl, a => System.Array.Exists(AbilityManager.GetComponent<AbilityManager>().skills, sl => sl.Name == a.Name)))
         {
             return -1;
         }
-        bool if_not = false;
+        bool notOwned = false;
         int x = 0;
-        while (if_not == false)
+        while (notOwned == false)
         {
             x = UnityEngine.Random.Range(0, allsl.Length);
-            foreach (Skill wp in AbilityManager.GetComponent<AbilityManager>().skills)
+            foreach (Skill sl in AbilityManager.GetComponent<AbilityManager>().skills)
             {
-                if (wp.Name == allsl[x].Name)
+                if (sl.Name == allsl[x].Name)
                 {
-                    if_not = false;
+                    notOwned = false;
                     break;
                 }
-                else if_not = true;
+                else notOwned = true;
             }
         }
         return x;
@@ -241,15 +241,15 @@ public class ChooeseButton : MonoBehaviour
                 else
                 {
                     AbilityManager.GetComponent<AbilityManager>().skills[count] = skill;
-                    AbilityManager.GetComponent<AbilityManager>().skills[count].thing();
+                    AbilityManager.GetComponent<AbilityManager>().skills[count].Apply();
                 }
                 break;
 
         }
         
         InfoChange("");
-        up1("");
-        up2("");
+        BeforeChange("");
+        AfterChange("");
 
     }
 }

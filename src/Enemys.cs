@@ -56,15 +56,15 @@ public abstract class Enemys : MonoBehaviour
     public void TakeDamage(int damage)
     {
         //damage num
-        GameObject x = Instantiate(Damage,transform);
-        x.transform.GetChild(0).GetComponent<TextMeshPro>().text = damage.ToString();
-        x.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
-        x.transform.position = transform.position;
+        GameObject damageNum = Instantiate(Damage,transform);
+        damageNum.transform.GetChild(0).GetComponent<TextMeshPro>().text = damage.ToString();
+        damageNum.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
+        damageNum.transform.position = transform.position;
 
         //blood
-        GameObject end = Instantiate(Blood, transform);
+        GameObject blood = Instantiate(Blood, transform);
 
-        end.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
+        blood.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
         HP -= damage;
         // Only the hit that takes HP to 0 or below drops XP; later hits before the destroy do not.
         if (HP <= 0 && HP + damage > 0)
@@ -98,11 +98,11 @@ public abstract class Enemys : MonoBehaviour
     /// </summary>
     public void PlayerEnter(Collider2D other)
     {
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(AttackCooldown());
         other.transform.parent.GetComponent<PlayerAbout>().hpdata(-Attacks);
     }
 
-    IEnumerator WaitOneSecond()
+    IEnumerator AttackCooldown()
     {
         transform.GetChild(0).GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(AtttackCd);

@@ -23,8 +23,8 @@ public class LevelUp : MonoBehaviour
         // hiding has no effect.
         Start();
         gameObject.SetActive(true);
-        foreach (GameObject uwu in child) { 
-            uwu.GetComponent<ChooeseButton>().LvUp(); 
+        foreach (GameObject card in child) { 
+            card.GetComponent<ChooeseButton>().LvUp(); 
         }
         // A timeScale of 0 also stops WaitForSeconds coroutines until close() sets it back.
         Time.timeScale = 0.0f;

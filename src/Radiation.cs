@@ -14,19 +14,19 @@ public class Radiation : Attacks
     {
         base.Start();
 
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(FlickerCollider());
     }
     /// <summary>
     /// Turns the collider off and on every 0.2 s so an enemy standing inside gets fresh enter
     /// events and is hit again.
     /// </summary>
-    IEnumerator WaitOneSecond()
+    IEnumerator FlickerCollider()
     {
         GetComponent<Collider2D>().enabled = false;
         yield return new WaitForSeconds(0.2f);
         GetComponent<Collider2D>().enabled = true;
         yield return new WaitForSeconds(0.2f);
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(FlickerCollider());
     }
 
 

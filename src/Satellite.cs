@@ -12,7 +12,7 @@ public class Satellite : Attacks
     public float radius;
     public float speed;
     public float angle;
-    private Vector2 player;
+    private Vector2 playerPos;
     // Start is called before the first frame update
     void Start()
     {
@@ -26,8 +26,8 @@ public class Satellite : Attacks
         angle += speed * Time.deltaTime;
         float a = radius * Mathf.Cos(angle);
         float b = radius * Mathf.Sin(angle);
-        player = GameObject.FindWithTag("Player").transform.position;
-        transform.position = new Vector3(player.x + a, player.y + b, 0);
+        playerPos = GameObject.FindWithTag("Player").transform.position;
+        transform.position = new Vector3(playerPos.x + a, playerPos.y + b, 0);
 
         if(oLv != Lv && Parent == true)
         {
@@ -37,22 +37,22 @@ public class Satellite : Attacks
 
     }
     /// <summary>
-    /// Adds type-1 copies spread evenly around the circle; at Lv 4 they sit a quarter turn (about
+    /// Adds level-1 copies spread evenly around the circle; at Lv 4 they sit a quarter turn (about
     /// 1.57 rad) apart.
     /// </summary>
-    private void add(int type)
+    private void add(int level)
     {
         float num = angle;
-        float angled = (2 * Mathf.PI) / type;
-        for (int count = 0; count < type - 1; ++count)
+        float angled = (2 * Mathf.PI) / level;
+        for (int count = 0; count < level - 1; ++count)
         {
-            GameObject oi = Instantiate(this.gameObject, transform);
+            GameObject copy = Instantiate(this.gameObject, transform);
             // Copies are marked non-parent so they do not copy themselves again.
-            oi.GetComponent<Satellite>().Parent = false;
-            oi.transform.SetParent(GameObject.FindGameObjectWithTag("AttackContinued").transform);
-            oi.transform.position = player;
+            copy.GetComponent<Satellite>().Parent = false;
+            copy.transform.SetParent(GameObject.FindGameObjectWithTag("AttackContinued").transform);
+            copy.transform.position = playerPos;
             num += angled;
-            oi.GetComponent<Satellite>().angle = num;
+            copy.GetComponent<Satellite>().angle = num;
         }
     }
 }

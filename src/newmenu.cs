@@ -10,25 +10,25 @@ public class newmenu : MonoBehaviour
     public GameObject buttons;
 
     Animator ani;
-    bool click;
+    bool opened;
 
     public void ToggleSceneMenu()  //sch动画 
     {
         ani = schmenu.GetComponent<Animator>();
-        // click turns true only once the opening coroutine ends, so it reflects whether the panel
+        // opened turns true only once the opening coroutine ends, so it reflects whether the panel
         // finished opening.
-        if (click)
+        if (opened)
         {
-            StartCoroutine(ExampleCoroutine());   
+            StartCoroutine(CloseSceneMenu());   
         }
         else
         {
-            StartCoroutine(ExampleCoroutine2());
+            StartCoroutine(OpenSceneMenu());
         }
     }
 
 
-    IEnumerator ExampleCoroutine()  //sch关闭协同程序
+    IEnumerator CloseSceneMenu()  //sch关闭协同程序
     {
         // Complete is cleared first so the closing animation plays for 0.3 seconds before the
         // panel is hidden.
@@ -36,10 +36,10 @@ public class newmenu : MonoBehaviour
         yield return new WaitForSeconds(0.3f);
         buttons.SetActive(false);
         schmenu.SetActive(false);
-        click = false;
+        opened = false;
     }
 
-    IEnumerator ExampleCoroutine2()  //sch打开协同程序
+    IEnumerator OpenSceneMenu()  //sch打开协同程序
     {
         // The panel is activated before setting Complete, since an inactive object's Animator does
         // not run.
@@ -47,7 +47,7 @@ public class newmenu : MonoBehaviour
         ani.SetBool("Complete", true);
         yield return new WaitForSeconds(0.3f);
         buttons.SetActive(true);
-        click = true;
+        opened = true;
     }
 
     
@@ -78,18 +78,18 @@ public class newmenu : MonoBehaviour
 
 
 
-    void Createfile(string ScenesName)  //打开的关卡
+    void Createfile(string level)  //打开的关卡
     {
 
         string path = Application.persistentDataPath;
 
         string name = "scenesskip.txt";
         // The file holds just the level number and a newline, e.g. "2".
-        string info = ScenesName;
+        string info = level;
 
         deleteFile(path + "//" + name);
 
-        CreateOrOPenFile(path, name, info);
+        CreateOrOpenFile(path, name, info);
 
         SceneManager.LoadScene("mainspace");
     }
@@ -100,7 +100,7 @@ public class newmenu : MonoBehaviour
     }
 
 
-    void CreateOrOPenFile(string path, string name, string info)   //创建文件和写入
+    void CreateOrOpenFile(string path, string name, string info)   //创建文件和写入
     {
        //用FileInfo来创建文件放在path路径下   
         FileInfo file = new FileInfo(path + "//" + name);

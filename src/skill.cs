@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.Internal;
 
 /// <summary>
-/// A passive buff; type chooses which player value thing() changes, and ValueType chooses how
+/// A passive buff; type chooses which player value Apply() changes, and ValueType chooses how
 /// info() turns num into CalculateNum.
 /// </summary>
 [System.Serializable]
@@ -26,7 +26,7 @@ public class Skill
     /// <summary>
     /// Applies CalculateNum, so info() has to run first; LvUp calls it for this.
     /// </summary>
-    public void thing()
+    public void Apply()
     {
         Player = GameObject.FindGameObjectWithTag("Player");
         AttackManager = GameObject.FindGameObjectWithTag("AttackManager");

@@ -157,7 +157,7 @@ public class JobTests : PlayTest
         foreach (Skill skill in Abilities.AllSkill)
         {
             skill.info();
-            skill.thing();
+            skill.Apply();
         }
         Assert.Equal(120, About.maxHP);
         Assert.Equal(0.9f, About.delayBuff, 3);
