@@ -90,9 +90,7 @@ public class ChooeseButton : MonoBehaviour
 
             //lv up
             case 3:
-                (bool IsWeapon, int count) = AbilityManager.GetComponent<AbilityManager>().FindAbilityLvUp();
-                this.IsWeapon = IsWeapon;
-                this.count = count;
+                (IsWeapon, count) = AbilityManager.GetComponent<AbilityManager>().FindAbilityLvUp();
                 if (count == -1)
                 {
                     type = 1;

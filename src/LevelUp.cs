@@ -9,7 +9,7 @@ public class LevelUp : MonoBehaviour
 
     void Start()
     {
-        for (int count = 0; count < 3; ++count)
+        for (int count = 0; count < child.Length; ++count)
         {
             child[count] = transform.GetChild(count).gameObject;
         }

@@ -27,8 +27,7 @@ public class Weapon
             // A continued weapon shows the prefab's current Delay, which UpdateLv changes.
             Delay = obj.GetComponent<Attacks>().Delay;
         }
-        string text = Info + "\n\n傷害:" + Damage + "\n冷卻時間:" + Delay;
-        return text;
+        return Info + "\n\n傷害:" + Damage + "\n冷卻時間:" + Delay;
     }
 
     /// <summary>

@@ -84,12 +84,11 @@ public class newmenu : MonoBehaviour
         string path = Application.persistentDataPath;
 
         string name = "scenesskip.txt";
-        // The file holds just the level number and a newline, e.g. "2".
-        string info = level;
 
         deleteFile(path + "//" + name);
 
-        CreateOrOpenFile(path, name, info);
+        // The file holds just the level number and a newline, e.g. "2".
+        CreateOrOpenFile(path, name, level);
 
         SceneManager.LoadScene("mainspace");
     }

@@ -82,8 +82,7 @@ public class Skill
                 ShowNum = CalculateNum;
                 break;
         }
-        string text = Info + ShowNum + Unit;
-        return text;
+        return Info + ShowNum + Unit;
     }
     public void LvUp()
     {
